@@ -74,7 +74,7 @@ namespace ADF5901_ADF4159
 
         private void AutosetBleedCurrentBox_CheckedChanged(object sender, EventArgs e)
         {
-
+            BuildRegisters();
         }
 
 

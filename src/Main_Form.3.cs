@@ -282,7 +282,7 @@ namespace ADF5901_ADF4159
             this.Controls.Add(this.TabControl);
             this.Controls.Add(this.EventLog);
             this.Controls.Add(this.PartInUseLabel);
-            this.Controls.Add(this.ADILogo);
+            this.Controls.Add(this.RALDARENLogo);
             this.Controls.Add(this.MainFormStatusBar);
             this.Controls.Add(this.MainFormMenu);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -302,7 +302,7 @@ namespace ADF5901_ADF4159
             MainFormStatusBar.PerformLayout();
             MainFormMenu.ResumeLayout(false);
             MainFormMenu.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ADILogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RALDARENLogo)).EndInit();
             RegisterGroup.ResumeLayout(false);
             RegisterGroup.PerformLayout();
             ADF5901HiddenRegistersPanel.ResumeLayout(false);

@@ -1490,7 +1490,7 @@ namespace ADF5901_ADF4159
             this.R13Button.Text = "Write R13";
             this.R13Button.UseVisualStyleBackColor = true;
             this.R13Button.Visible = false;
-            this.R13Button.Click += new System.EventHandler(this.R115901AButton_Click);
+            this.R13Button.Click += new System.EventHandler(this.R13Button_Click);
             // 
             // R11ABox
             // 

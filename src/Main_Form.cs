@@ -4,11 +4,64 @@ using System.Windows.Forms;
 using System.Threading;
 
 using CyUSB;
+using sdpApi1;
 
 namespace ADF5901_ADF4159
 {
     public partial class Main_Form : System.Windows.Forms.Form
     {
+        //Register words: 5901 R0 to R13 and its A copies, 4159 R0 to R7 and R4A to R6A.
+        UInt32[] Reg5901 = new UInt32[14];
+        UInt32[] Reg5901A = new UInt32[14];
+        UInt32[] Reg = new UInt32[8];
+        UInt32[] RegA = new UInt32[8];
+
+        double RFout5901, REFin5901, PFDFreq5901, N5901, temp5901;
+        int R5901;
+        UInt32 INT5901, FRAC_MSB5901, FRAC_LSB5901, MOD5901, FRAC5901;
+        double RFout, REFin, PFDFreq, N, temp;
+        int R;
+        UInt32 INT, FRAC_MSB, FRAC_LSB, MOD, FRAC;
+        double FdevUp, TotalDevUp, TimePerStepUp, TimePerRampUp;
+        double FdevDown, TotalDevDown, TimePerStepDown, TimePerRampDown;
+
+        //USB adapter board
+        CyFX2Device connectedDevice;
+        USBDeviceList usbDevices;
+        bool FirmwareLoaded = false;
+        byte[] buffer = new byte[5];
+        int buffer_length;
+        bool XferSuccess;
+
+        //SDP board; protocol is true when writes go over SDP.
+        bool protocol = false;
+        SdpBase sdp;
+        SpiSession session;
+        GpioSession g_session;
+
+        public Main_Form()
+        {
+            InitializeComponent();
+
+            usbDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
+            usbDevices.DeviceAttached += new EventHandler(usbDevices_DeviceAttached);
+            usbDevices.DeviceRemoved += new EventHandler(usbDevices_DeviceRemoved);
+
+            //Every setting starts at its first item.
+            foreach (Control c in AllControls(this))
+            {
+                ComboBox box = c as ComboBox;
+                if (box != null && box.SelectedIndex < 0 && box.Items.Count > 0)
+                { box.SelectedIndex = 0; }
+            }
+            ChangePart(this, EventArgs.Empty);
+        }
+
+        private void log(string message)
+        {
+            EventLog.AppendText(message + Environment.NewLine);
+        }
+
         #region Build registers
 
         private void BuildRegisters()
@@ -616,6 +669,49 @@ namespace ADF5901_ADF4159
             connectedDevice = null;
             ConnectDeviceButton.Enabled = true;
 
+        }
+
+        private void ConnectDeviceButton_Click(object sender, EventArgs e)
+        {
+            if (USBselector.Checked)
+            {
+                Connect_CyUSB();
+            }
+            else
+            {
+                log("Attempting SDP board connection...");
+                sdp = new SdpBase();
+                session = new SpiSession(sdp.ID1Connector);
+                g_session = new GpioSession(sdp.ID1Connector);
+                protocol = true;
+
+                DeviceConnectionStatus.Text = sdp.Name + " connected.";
+                DeviceConnectionStatus.ForeColor = System.Drawing.Color.Green;
+                log("SDP board connected.");
+                ConnectDeviceButton.Enabled = false;
+            }
+        }
+
+        //Puts the GPIO lines of mask into normal use (driven) before a GPIO or SPI step.
+        private void configNormal(Connector connector, byte mask)
+        {
+            g_session.configOutput(mask);
+        }
+
+        //Releases the GPIO lines of mask after the step, so they stay quiet between writes.
+        private void configQuiet(Connector connector, byte mask)
+        {
+            g_session.configInput(mask);
+        }
+
+        private void SDPsPicture_Click(object sender, EventArgs e)
+        {
+            SDPSelector.Checked = true;
+        }
+
+        private void USBadapterPicture_Click(object sender, EventArgs e)
+        {
+            USBselector.Checked = true;
         }
         #endregion Adapter button stuff
     }

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Func;
-using Oscilloscope;
-using Magnitude_Analyzer;
-using ADF4159;
 
 
 
