@@ -35,7 +35,7 @@ namespace ADF5901_ADF4159
 
         //SDP board; protocol is true when writes go over SDP.
         bool protocol = false;
-        SdpBase sdp;
+        SdpBoard sdp;
         SpiSession session;
         GpioSession g_session;
 
@@ -680,7 +680,7 @@ namespace ADF5901_ADF4159
             else
             {
                 log("Attempting SDP board connection...");
-                sdp = new SdpBase();
+                sdp = new SdpBoard();
                 session = new SpiSession(sdp.ID1Connector);
                 g_session = new GpioSession(sdp.ID1Connector);
                 protocol = true;

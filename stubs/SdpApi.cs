@@ -20,7 +20,7 @@ namespace sdpApi1
         }
     }
 
-    public class SdpBase
+    public class SdpBoard
     {
         public string Name = "Simulated SDP board";
         public Connector ID1Connector = new Connector();

@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using CyUSB;
 using Xunit;
-using static ADF5901_ADF4159.Tests.TestForm;
 
 namespace ADF5901_ADF4159.Tests
 {

@@ -48,7 +48,7 @@ namespace ADF5901_ADF4159.Tests
         public List<string> ConnectSdp()
         {
             Click("ConnectDeviceButton");
-            List<string> record = ((SdpBase)Field("sdp")).ID1Connector.Record;
+            List<string> record = ((SdpBoard)Field("sdp")).ID1Connector.Record;
             record.Clear();
             return record;
         }
