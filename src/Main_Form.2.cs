@@ -84,15 +84,14 @@ namespace ADF5901_ADF4159
             {
                 UInt32 testValue;
                 // Parses the text as hexadecimal, with or without a 0x prefix. Text that is not
-                // hex, or that is wider than 32 bits, throws, and the empty catch makes the click
-                // do nothing.
+                // hex, or that is wider than 32 bits, throws, and the catch logs the failure.
                 testValue = Convert.ToUInt32(DirectWriteBox.Text, 16);
                 log("Writing 0x" + string.Format("{0:X}", testValue));
                 // Mask 0x01 is the ADF5901 chip select and 0x40 is the ADF4159 chip select. The
                 // mask is used only on the SDP path.
                 WriteToDevice(testValue, (byte)((DirectWriteADF5901Box.Checked == true) ? 0x01 : 0x40));
             }
-            catch { }
+            catch { log("Direct write failed. Check that the value is a 32-bit hex word."); }
         }
 
         private void WriteAll5901Button_Click(object sender, EventArgs e)
@@ -420,12 +419,17 @@ namespace ADF5901_ADF4159
                     configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
                     err = g_session.bitClear(GPIOmask); //Pull CS of particular chip LOW
                     session.wordSize = 32;
-                    err = session.writeU32(CFR);
-                    err = g_session.bitSet(GPIOmask); //Pull CS of particular chip HIGH
+                    err |= session.writeU32(CFR);
+                    err |= g_session.bitSet(GPIOmask); //Pull CS of particular chip HIGH
                     configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
                     if (err == 0)
                     {
                         log("0x" + string.Format("{0:X}", data) + " written to " + ((GPIOmask == 0x01) ? "ADF5901" : "ADF4159"));
+                    }
+                    else
+                    {
+                        log("Writing failed. Try restarting application...");
+                        EventLog.BackColor = Color.Tomato;
                     }
                 }
                 else
@@ -768,9 +772,11 @@ namespace ADF5901_ADF4159
                 {
                     // Each line is parsed as hex, with or without a 0x prefix, and is always sent
                     // with mask 0x01, the ADF5901 chip select. Lines go out in file order. A line
-                    // that does not parse throws after the earlier lines have already been
+                    // that does not parse is logged and stops the writing; earlier lines stay
                     // written.
-                    UInt32 sData = Convert.ToUInt32(s, 16);
+                    UInt32 sData;
+                    try { sData = Convert.ToUInt32(s, 16); }
+                    catch { log("Not a hex word: " + s + ". Writing stopped."); return; }
                     WriteToDevice(sData, 0x01);
                 }
             }

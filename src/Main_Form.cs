@@ -526,6 +526,9 @@ namespace ADF5901_ADF4159
             // This lets the label paint before the firmware load blocks the UI thread.
             Application.DoEvents();
 
+            // Cleared first, as on attach, so that a board unplugged since is not taken as loaded.
+            FirmwareLoaded = false;
+
             int AD5940Board = 0xB40D;            //Product ID for the first board type
             int HMC1031Board = 0xB403;           //Product ID for the second board type
             // The 0xB40D board is tried first with its firmware, then 0xB403 with the other. The

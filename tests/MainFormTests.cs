@@ -72,6 +72,8 @@ namespace ADF5901_ADF4159.Tests
                 Assert.Null(t.Field("connectedDevice"));
                 Assert.EndsWith(" removed.", ((ToolStripStatusLabel)t.Field("DeviceConnectionStatus")).Text);
                 Assert.True(t.Get<Button>("ConnectDeviceButton").Enabled);
+                t.Click("ConnectDeviceButton");
+                Assert.Contains("No USB adapter board attached.", t.Log);
 
                 list.Plug();
                 Assert.Same(board, t.Field("connectedDevice"));
@@ -95,6 +97,8 @@ namespace ADF5901_ADF4159.Tests
                 Assert.Equal("24100", t.Text("RFout5901Box"));
                 Assert.Equal((120u << 17) + (2048u << 5) + 5, t.Reg5901[5]);
                 Assert.Equal(Color.LightGreen, t.Get<TextBox>("R55901Box").BackColor);
+                t.Type("RFOutFreq5901Box", "");
+                Assert.Contains("not a number", t.Log);
             }
         }
 

@@ -114,6 +114,10 @@ namespace ADF5901_ADF4159.Tests
                 t.Get<TextBox>("ValuesToWriteBox").Text = "0x10\r\n\r\n  2A\n";
                 t.Click("CustomInitWriteButton");
                 Assert.Equal(new[] { Word(0x01, 0x10), Word(0x01, 0x2A) }, Writes(record));
+                record.Clear();
+                t.Get<TextBox>("ValuesToWriteBox").Text = "5\nnot hex\n6";
+                t.Click("CustomInitWriteButton");
+                Assert.Equal(new[] { Word(0x01, 5) }, Writes(record));
             }
         }
 
