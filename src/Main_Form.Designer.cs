@@ -1697,10 +1697,10 @@ namespace ADF5901_ADF4159
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(21, 16);
             this.label14.TabIndex = 1010;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeADF5901TabLayout();
+            InitializeADF4159TabLayout();
+            InitializeRampsTabLayout();
+            InitializePanelsAndFormLayout();
         }
     }
 }

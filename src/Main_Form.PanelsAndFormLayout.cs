@@ -13,7 +13,7 @@ namespace ADF5901_ADF4159
         /// <summary>
         /// Ends control initialisation and resumes layout, so keep these steps last.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializePanelsAndFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ADF5901_ADF4159.Main_Form));
 

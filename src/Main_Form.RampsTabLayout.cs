@@ -5,7 +5,7 @@ namespace ADF5901_ADF4159
 {
     public partial class Main_Form : System.Windows.Forms.Form
     {
-        void InitializeComponentPart4()
+        void InitializeRampsTabLayout()
         {
             this.NSELBox.Size = new System.Drawing.Size(115, 21);
             this.NSELBox.TabIndex = 3;

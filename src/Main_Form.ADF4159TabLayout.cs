@@ -15,7 +15,7 @@ namespace ADF5901_ADF4159
         /// <summary>
         /// Lays out connection and register controls; most field edits trigger CallBuildRegisters.
         /// </summary>
-        void InitializeComponentPart3()
+        void InitializeADF4159TabLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.PFDFrequency5901Label.Location = new System.Drawing.Point(144, 101);
