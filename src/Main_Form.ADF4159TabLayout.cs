@@ -841,7 +841,7 @@ namespace ADF5901_ADF4159
             this.WriteAllButton.TabIndex = 12;
             this.WriteAllButton.Text = "Write All Registers (7, 6, 6, 5, 5, 4, 4, 3, 2, 1, 0)";
             this.WriteAllButton.UseVisualStyleBackColor = true;
-            this.WriteAllButton.Click += new System.EventHandler(this.WriteAllButton_Click_1);
+            this.WriteAllButton.Click += new System.EventHandler(this.WriteAllButton_Click);
             // 
             // ADF4159Tabs
             // 

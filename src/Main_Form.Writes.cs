@@ -353,7 +353,7 @@ namespace ADF5901_ADF4159
             R7Box.BackColor = System.Drawing.SystemColors.Control;
         }
 
-        private void WriteAllButton_Click_1(object sender, EventArgs e)
+        private void WriteAllButton_Click(object sender, EventArgs e)
         {
             // The words go from R7 down to R0, so R0 is last. For R6, R5 and R4, the Load 1 word
             // is sent before the matching Load 2 word from RegA.
