@@ -104,10 +104,10 @@ namespace ADF5901_ADF4159
         {
             if (g_session != null)
             {
-                configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configNormal(sdp.ID1Connector, 0x02 | 0x01);
                 g_session.bitSet(TXdataMask);
                 g_session.bitClear(TXdataMask);
-                configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configQuiet(sdp.ID1Connector, 0x02 | 0x01);
                 log("TXdata pulsed");
             }
             else

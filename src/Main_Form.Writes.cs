@@ -100,43 +100,43 @@ namespace ADF5901_ADF4159
             // R12A, R11A and R10A each go directly before the plain register with the same number;
             // keep each pair adjacent and in this order.
             log("Writing R13...");
-            WriteToDevice(Reg5901[13], (byte)0x01);
+            WriteToDevice(Reg5901[13], 0x01);
 
             log("Writing R12A...");
-            WriteToDevice(Reg5901A[12], (byte)0x01);
+            WriteToDevice(Reg5901A[12], 0x01);
             log("Writing R12...");
-            WriteToDevice(Reg5901[12], (byte)0x01);
+            WriteToDevice(Reg5901[12], 0x01);
 
             log("Writing R11A...");
-            WriteToDevice(Reg5901A[11], (byte)0x01);
+            WriteToDevice(Reg5901A[11], 0x01);
             log("Writing R11...");
-            WriteToDevice(Reg5901[11], (byte)0x01);
+            WriteToDevice(Reg5901[11], 0x01);
 
             log("Writing R10A...");
-            WriteToDevice(Reg5901A[10], (byte)0x01);
+            WriteToDevice(Reg5901A[10], 0x01);
             log("Writing R10...");
-            WriteToDevice(Reg5901[10], (byte)0x01);
+            WriteToDevice(Reg5901[10], 0x01);
 
             log("Writing R9...");
-            WriteToDevice(Reg5901[9], (byte)0x01);
+            WriteToDevice(Reg5901[9], 0x01);
             log("Writing R8...");
-            WriteToDevice(Reg5901[8], (byte)0x01);
+            WriteToDevice(Reg5901[8], 0x01);
             log("Writing R7...");
-            WriteToDevice(Reg5901[7], (byte)0x01);
+            WriteToDevice(Reg5901[7], 0x01);
             log("Writing R6...");
-            WriteToDevice(Reg5901[6], (byte)0x01);
+            WriteToDevice(Reg5901[6], 0x01);
             log("Writing R5...");
-            WriteToDevice(Reg5901[5], (byte)0x01);
+            WriteToDevice(Reg5901[5], 0x01);
             log("Writing R4...");
-            WriteToDevice(Reg5901[4], (byte)0x01);
+            WriteToDevice(Reg5901[4], 0x01);
             log("Writing R3...");
-            WriteToDevice(Reg5901[3], (byte)0x01);
+            WriteToDevice(Reg5901[3], 0x01);
             log("Writing R2...");
-            WriteToDevice(Reg5901[2], (byte)0x01);
+            WriteToDevice(Reg5901[2], 0x01);
             log("Writing R1...");
-            WriteToDevice(Reg5901[1], (byte)0x01);
+            WriteToDevice(Reg5901[1], 0x01);
             log("Writing R0...");
-            WriteToDevice(Reg5901[0], (byte)0x01);
+            WriteToDevice(Reg5901[0], 0x01);
 
 
             // The boxes return to the Control colour after the writes are issued, whether or not
@@ -166,14 +166,14 @@ namespace ADF5901_ADF4159
         {
             log("Writing R0...");
             // Every ADF5901 handler writes with chip-select mask 0x01.
-            WriteToDevice(Reg5901[0], (byte)0x01);
+            WriteToDevice(Reg5901[0], 0x01);
             R05901Box.BackColor = System.Drawing.SystemColors.Control;
         }
 
         private void R15901Button_Click(object sender, EventArgs e)
         {
             log("Writing R1...");
-            WriteToDevice(Reg5901[1], (byte)0x01);
+            WriteToDevice(Reg5901[1], 0x01);
             R15901Box.BackColor = System.Drawing.SystemColors.Control;
         }
 
@@ -416,12 +416,12 @@ namespace ADF5901_ADF4159
                     // The chip-select low, write and chip-select high steps are wrapped in
                     // configNormal and configQuiet with the same connector and mask. Keep these
                     // two calls paired around any new GPIO or SPI step.
-                    configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                    configNormal(sdp.ID1Connector, 0x02 | 0x01);
                     err = g_session.bitClear(GPIOmask); //Pull CS of particular chip LOW
                     session.wordSize = 32;
                     err |= session.writeU32(CFR);
                     err |= g_session.bitSet(GPIOmask); //Pull CS of particular chip HIGH
-                    configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                    configQuiet(sdp.ID1Connector, 0x02 | 0x01);
                     if (err == 0)
                     {
                         log("0x" + string.Format("{0:X}", data) + " written to " + ((GPIOmask == 0x01) ? "ADF5901" : "ADF4159"));
@@ -482,7 +482,7 @@ namespace ADF5901_ADF4159
         {
             if (g_session != null)
             {
-                configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configNormal(sdp.ID1Connector, 0x02 | 0x01);
                 if (ADF4159ChipEnableBox.SelectedIndex == 0)
                 {
                     // GPIO bit 0x80 drives the ADF4159 chip enable. Index 0 sets it low, and any
@@ -495,7 +495,7 @@ namespace ADF5901_ADF4159
                     g_session.bitSet(0x80);
                     log("Chip Enable set High");
                 }
-                configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configQuiet(sdp.ID1Connector, 0x02 | 0x01);
             }
             else
             {
@@ -508,7 +508,7 @@ namespace ADF5901_ADF4159
         {
             if (g_session != null)
             {
-                configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configNormal(sdp.ID1Connector, 0x02 | 0x01);
                 if (ADF5901ChipEnableBox.SelectedIndex == 0)
                 {
                     // GPIO bit 0x04 drives the ADF5901 chip enable. Index 0 sets it low, and any
@@ -521,7 +521,7 @@ namespace ADF5901_ADF4159
                     g_session.bitSet(0x04);
                     log("Chip Enable set High");
                 }
-                configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configQuiet(sdp.ID1Connector, 0x02 | 0x01);
             }
             else
             {
@@ -577,12 +577,12 @@ namespace ADF5901_ADF4159
                 // only logs a message. RdbData[0] is shown without a 0x prefix.
                 session.wordSize = 32;
 
-                configNormal(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configNormal(sdp.ID1Connector, 0x02 | 0x01);
                 g_session.bitClear(0x01); //this selects the ADF5901 chip
                 uint[] RdbData;
                 session.readU32(1, out RdbData, false); //one read back
                 g_session.bitSet(0x01);
-                configQuiet(sdp.ID1Connector, (byte)(0x02 | 0x01));
+                configQuiet(sdp.ID1Connector, 0x02 | 0x01);
 
                 ReadbackValue5901Box.Text = string.Format("{0:X}", RdbData[0]); //printing the readback
             }

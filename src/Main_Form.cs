@@ -142,7 +142,7 @@ namespace ADF5901_ADF4159
 
             // This is rebuilt from INT, FRAC and MOD rather than from N, so the label shows the N
             // the registers will hold after rounding.
-            temp5901 = ((double)FRAC5901 / (double)MOD5901);
+            temp5901 = (double)FRAC5901 / MOD5901;
             temp5901 = temp5901 + INT5901;
 
             Nvalue5901Label.Text = temp5901.ToString();
@@ -351,7 +351,7 @@ namespace ADF5901_ADF4159
             MODBox.Text = MOD.ToString();
             FRACBox.Text = FRAC.ToString();
             PFDBox.Text = PFDFreq.ToString();
-            temp = (double)FRAC / (double)MOD;
+            temp = (double)FRAC / MOD;
             temp = temp + INT;
             NvalueLabel.Text = temp.ToString();
             temp = temp * PFDFreq;
