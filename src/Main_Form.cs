@@ -551,9 +551,9 @@ namespace ADF5901_ADF4159
             if (FirmwareLoaded)
             {
                 log("Firmware loaded.");
-                connectedDevice.ControlEndPt.Target = 0x00;                  //Leave it at device, don't change.
-                connectedDevice.ControlEndPt.ReqType = 0x40;                 //Leave it at vendor,don't change.
-                connectedDevice.ControlEndPt.Direction = 0x00;                 //Leave it OUT, don't change.
+                connectedDevice.ControlEndPt.Target = CyConst.TGT_DEVICE;                 //Leave it at device, don't change.
+                connectedDevice.ControlEndPt.ReqType = CyConst.REQ_VENDOR;                 //Leave it at vendor,don't change.
+                connectedDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;                 //Leave it OUT, don't change.
                 connectedDevice.ControlEndPt.ReqCode = 0xDD;                 //Can be any number that does not conflict with your firmwares requirements.
                 connectedDevice.ControlEndPt.Value = 0x0000;
                 connectedDevice.ControlEndPt.Index = 0x0000;
@@ -620,9 +620,9 @@ namespace ADF5901_ADF4159
             if (FirmwareLoaded)
             {
                 log("Firmware loaded.");
-                connectedDevice.ControlEndPt.Target = 0x00;                  //Leave it at device, don't change.
-                connectedDevice.ControlEndPt.ReqType = 0x40;                 //Leave it at vendor,don't change.
-                connectedDevice.ControlEndPt.Direction = 0x00;                 //Leave it OUT, don't change.
+                connectedDevice.ControlEndPt.Target = CyConst.TGT_DEVICE;                 //Leave it at device, don't change.
+                connectedDevice.ControlEndPt.ReqType = CyConst.REQ_VENDOR;                 //Leave it at vendor,don't change.
+                connectedDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;                 //Leave it OUT, don't change.
                 connectedDevice.ControlEndPt.ReqCode = 0xDD;                 //Can be any number that does not conflict with your firmwares requirements.
                 connectedDevice.ControlEndPt.Value = 0x0000;
                 connectedDevice.ControlEndPt.Index = 0x0000;
