@@ -406,20 +406,20 @@ namespace ADF5901_ADF4159
         /// </summary>
         private void WriteToDevice(UInt32 data, byte GPIOmask)
         {
-            UInt32[] CFR = new UInt32[1];
+            UInt32[] words = new UInt32[1];
             int err = 1;
             if (protocol)
             {
                 if (session != null)
                 {
-                    CFR[0] = data;
+                    words[0] = data;
                     // The chip-select low, write and chip-select high steps are wrapped in
                     // configNormal and configQuiet with the same connector and mask. Keep these
                     // two calls paired around any new GPIO or SPI step.
                     configNormal(sdp.ID1Connector, 0x02 | 0x01);
                     err = g_session.bitClear(GPIOmask); //Pull CS of particular chip LOW
                     session.wordSize = 32;
-                    err |= session.writeU32(CFR);
+                    err |= session.writeU32(words);
                     err |= g_session.bitSet(GPIOmask); //Pull CS of particular chip HIGH
                     configQuiet(sdp.ID1Connector, 0x02 | 0x01);
                     if (err == 0)
@@ -757,10 +757,9 @@ namespace ADF5901_ADF4159
 
         private void CustomInitWriteButton_Click(object sender, EventArgs e)
         {
-            string sourceRegs = ValuesToWriteBox.Text;
             // Splitting on '\n' and then trimming also removes the '\r' of CRLF files. Blank lines
             // are skipped.
-            string[] values = sourceRegs.Split('\n');
+            string[] values = ValuesToWriteBox.Text.Split('\n');
             for (int i = 0; i < values.Length; i++)
             {
                 values[i] = values[i].Trim();
